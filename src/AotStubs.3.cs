@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// stripper leaves it in place. Each method carries its own attribute as well as the class.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub covers one component type and one operator. The name ends in the CLI metadata
