@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Unity.VisualScripting;
@@ -17,7 +18,7 @@ public class AotStubsTests
         var invoker = op == "op_Implicit"
             ? typeof(StaticFunctionInvoker<UnityEngine.Object, bool>)
             : typeof(StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>);
-        var expected = new MethodBase[]
+        var expected = new HashSet<MethodBase>
         {
             typeof(UnityEngine.Object).GetMethod(op),
             invoker.GetConstructor(new[] { typeof(MethodInfo) }),
@@ -28,7 +29,7 @@ public class AotStubsTests
         Assert.Equal(count, stubs.Count);
         foreach (var (stub, references) in stubs)
         {
-            Assert.True(expected.ToHashSet().SetEquals(references), stub);
+            Assert.True(expected.SetEquals(references), stub);
         }
     }
 }
