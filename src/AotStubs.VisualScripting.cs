@@ -25,34 +25,34 @@ namespace Unity.VisualScripting.Generated.Aot{
         {
             // Default values are enough because the method body is compiled but not executed; a
             // null comparison here never runs.
-            TMPro.TMP_Text g__x1 = default;
-            TMPro.TMP_Text g__x2 = default;
+            TMPro.TMP_Text x1 = default;
+            TMPro.TMP_Text x2 = default;
             // Writing the operator out in source gives the linker a static reference to
             // op_Equality, which graphs otherwise reach only through reflection.
-            var g__test = g__x1 == g__x2;
+            _ = x1 == x2;
             // The invoker is typed on UnityEngine.Object, not TMP_Text, because the operator is
             // declared on the base class; graphs resolve it there, so that generic instantiation
             // is the one that must exist in the ahead-of-time build.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             // Calling Invoke with both argument forms makes the compiler emit the closed generic
             // code for each overload; a constructed but never-invoked invoker may not get those
             // bodies generated.
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
+            invoker.Invoke(null, x1, x2);
             // The parameterless overload is referenced too, so both Invoke entry points survive
             // stripping even though this call would not be valid at run time.
-            g__invoker__0.Invoke(default(object));
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
         {
-            TMPro.TMP_Text g__x1 = default;
-            TMPro.TMP_Text g__x2 = default;
+            TMPro.TMP_Text x1 = default;
+            TMPro.TMP_Text x2 = default;
             // Same pattern as the equality stub, here rooting op_Inequality.
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -62,40 +62,40 @@ namespace Unity.VisualScripting.Generated.Aot{
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
-            Unity.VisualScripting.AnimatorMessageListener g__instance = default;
+            Unity.VisualScripting.AnimatorMessageListener instance = default;
             // The cast to bool invokes the implicit conversion a graph uses for an "is this object
             // alive" check; without this reference op_Implicit could be stripped and the node
             // would fail on platforms without runtime code generation.
-            var g__test = (System.Boolean)g__instance;
+            _ = (bool)instance;
             // Two type arguments here, object and result, because the truth test takes one
             // operand, while the comparison stubs use three.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // The instance is passed as the single operand; the null target is correct because the
             // operator is static.
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
         {
-            Unity.VisualScripting.AnimatorMessageListener g__x1 = default;
-            Unity.VisualScripting.AnimatorMessageListener g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.AnimatorMessageListener x1 = default;
+            Unity.VisualScripting.AnimatorMessageListener x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
         {
-            Unity.VisualScripting.AnimatorMessageListener g__x1 = default;
-            Unity.VisualScripting.AnimatorMessageListener g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.AnimatorMessageListener x1 = default;
+            Unity.VisualScripting.AnimatorMessageListener x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Graph types such as behaviours, scriptable objects, graph assets and machines each need
@@ -104,190 +104,190 @@ namespace Unity.VisualScripting.Generated.Aot{
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
-            Unity.VisualScripting.LudiqBehaviour g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.LudiqBehaviour instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
         {
-            Unity.VisualScripting.LudiqBehaviour g__x1 = default;
-            Unity.VisualScripting.LudiqBehaviour g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.LudiqBehaviour x1 = default;
+            Unity.VisualScripting.LudiqBehaviour x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
         {
-            Unity.VisualScripting.LudiqBehaviour g__x1 = default;
-            Unity.VisualScripting.LudiqBehaviour g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.LudiqBehaviour x1 = default;
+            Unity.VisualScripting.LudiqBehaviour x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
-            Unity.VisualScripting.LudiqScriptableObject g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.LudiqScriptableObject instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
         {
-            Unity.VisualScripting.LudiqScriptableObject g__x1 = default;
-            Unity.VisualScripting.LudiqScriptableObject g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.LudiqScriptableObject x1 = default;
+            Unity.VisualScripting.LudiqScriptableObject x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
         {
-            Unity.VisualScripting.LudiqScriptableObject g__x1 = default;
-            Unity.VisualScripting.LudiqScriptableObject g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.LudiqScriptableObject x1 = default;
+            Unity.VisualScripting.LudiqScriptableObject x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
-            Unity.VisualScripting.MacroScriptableObject g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.MacroScriptableObject instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
         {
-            Unity.VisualScripting.MacroScriptableObject g__x1 = default;
-            Unity.VisualScripting.MacroScriptableObject g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.MacroScriptableObject x1 = default;
+            Unity.VisualScripting.MacroScriptableObject x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
         {
-            Unity.VisualScripting.MacroScriptableObject g__x1 = default;
-            Unity.VisualScripting.MacroScriptableObject g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.MacroScriptableObject x1 = default;
+            Unity.VisualScripting.MacroScriptableObject x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
             // Graph assets are compared and truth-tested in graphs when checking whether a
             // reference is assigned, so these stubs follow the same three-part pattern.
-            Unity.VisualScripting.StateGraphAsset g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.StateGraphAsset instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
         {
-            Unity.VisualScripting.StateGraphAsset g__x1 = default;
-            Unity.VisualScripting.StateGraphAsset g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.StateGraphAsset x1 = default;
+            Unity.VisualScripting.StateGraphAsset x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
         {
-            Unity.VisualScripting.StateGraphAsset g__x1 = default;
-            Unity.VisualScripting.StateGraphAsset g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.StateGraphAsset x1 = default;
+            Unity.VisualScripting.StateGraphAsset x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
         {
-            Unity.VisualScripting.StateMachine g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.StateMachine instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Equality()
         {
-            Unity.VisualScripting.StateMachine g__x1 = default;
-            Unity.VisualScripting.StateMachine g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.StateMachine x1 = default;
+            Unity.VisualScripting.StateMachine x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Inequality()
         {
-            Unity.VisualScripting.StateMachine g__x1 = default;
-            Unity.VisualScripting.StateMachine g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.StateMachine x1 = default;
+            Unity.VisualScripting.StateMachine x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
-            Unity.VisualScripting.ScriptGraphAsset g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.ScriptGraphAsset instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
         {
-            Unity.VisualScripting.ScriptGraphAsset g__x1 = default;
-            Unity.VisualScripting.ScriptGraphAsset g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.ScriptGraphAsset x1 = default;
+            Unity.VisualScripting.ScriptGraphAsset x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
         {
-            Unity.VisualScripting.ScriptGraphAsset g__x1 = default;
-            Unity.VisualScripting.ScriptGraphAsset g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.ScriptGraphAsset x1 = default;
+            Unity.VisualScripting.ScriptGraphAsset x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Changing one stub means keeping the declared local type, the invoker's generic arguments
@@ -297,33 +297,33 @@ namespace Unity.VisualScripting.Generated.Aot{
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
-            Unity.VisualScripting.ScriptMachine g__instance = default;
-            var g__test = (System.Boolean)g__instance;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__instance);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.ScriptMachine instance = default;
+            _ = (bool)instance;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Equality()
         {
-            Unity.VisualScripting.ScriptMachine g__x1 = default;
-            Unity.VisualScripting.ScriptMachine g__x2 = default;
-            var g__test = g__x1 == g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.ScriptMachine x1 = default;
+            Unity.VisualScripting.ScriptMachine x2 = default;
+            _ = x1 == x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
-            Unity.VisualScripting.ScriptMachine g__x1 = default;
-            Unity.VisualScripting.ScriptMachine g__x2 = default;
-            var g__test = g__x1 != g__x2;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> g__invoker__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            g__invoker__0.Invoke(default(object), g__x1, g__x2);
-            g__invoker__0.Invoke(default(object));
+            Unity.VisualScripting.ScriptMachine x1 = default;
+            Unity.VisualScripting.ScriptMachine x2 = default;
+            _ = x1 != x2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(null, x1, x2);
+            invoker.Invoke(null);
         }
     }
 }
