@@ -1,6 +1,5 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
-	using System.Reflection;
 	using UnityEngine;
 	using UnityEngine.Scripting;
 	using System;
@@ -25,13 +24,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This uses the implicit bool conversion declared on UnityEngine.Object, referenced
 			// directly so stripping keeps it. With arg0 null the result is false, and a destroyed
 			// object also tests false. The value is discarded, because only the reference matters.
-			var result = (bool)(arg0);
+			_ = (bool)arg0;
 			// Constructing the invoker with these exact type arguments makes the ahead-of-time
 			// compiler emit native code for StaticFunctionInvoker<UnityEngine.Object, bool>. A
 			// graph that reaches the truth test through this generic type at runtime needs that
 			// code to exist already, because it cannot be generated on the fly. The null
 			// MethodInfo only satisfies the constructor signature.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Calling Invoke once with the typed argument and once with none references both
 			// overloads. That way each one is kept and compiled for this closed generic type, and
 			// dropping either call could leave that overload without native code.
@@ -52,11 +51,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both operands are typed as UnityEngine.Object, so this binds to that type's ==
 			// overload rather than to plain reference equality. For example, null == null gives
 			// true here, and a destroyed object compared with null also gives true.
-			var result = (arg0 == arg1);
+			_ = arg0 == arg1;
 			// Two UnityEngine.Object arguments plus a bool result match the operator's declared
 			// signature, so this is the closed generic the equality call needs. A narrower
 			// argument type such as Toggle would produce a different instantiation.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -69,8 +68,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This != is also the UnityEngine.Object overload, so null != null gives false. The
 			// invoker below has the same type arguments as the equality stub, but each stub
 			// references it on its own, so removing one stub does not lose it.
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -84,8 +83,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -95,8 +94,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -106,8 +105,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -120,8 +119,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -131,8 +130,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -142,8 +141,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -152,8 +151,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -163,8 +162,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -174,8 +173,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -184,8 +183,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -195,8 +194,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -206,8 +205,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -216,8 +215,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -227,8 +226,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -238,8 +237,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -252,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -263,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -274,8 +273,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -284,8 +283,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -295,8 +294,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -306,8 +305,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -320,8 +319,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -331,8 +330,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -342,8 +341,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -352,8 +351,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -363,8 +362,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -374,8 +373,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -384,8 +383,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -395,8 +394,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -406,8 +405,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -416,8 +415,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -427,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -438,8 +437,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -448,8 +447,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -459,8 +458,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -470,8 +469,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -480,8 +479,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -491,8 +490,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -502,8 +501,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -512,8 +511,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -523,8 +522,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -534,8 +533,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -544,8 +543,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -555,8 +554,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -566,8 +565,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -576,8 +575,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -587,8 +586,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -598,8 +597,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -608,8 +607,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -619,8 +618,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -630,8 +629,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -644,8 +643,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelinePreferences_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var result = (bool)(arg0);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			_ = (bool)arg0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
@@ -655,8 +654,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 == arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 == arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -666,8 +665,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result = (arg0 != arg1);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			_ = arg0 != arg1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
