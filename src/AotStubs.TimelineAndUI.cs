@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object declares this bool conversion, so every _op_Implicit stub in this
 			// file points at the same operator. Only the method name differs from type to type.
 			// The conversion yields false for a null or destroyed object.
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			// The generic arguments must stay exactly as written. A different argument list is a
 			// different instantiation, and this stub would no longer keep it in the AOT build.
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is Unity's overloaded == on UnityEngine.Object, not reference equality. It
 			// treats a destroyed object as equal to null, and that behaviour is what this stub
 			// keeps.
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			// Equality and inequality use the same three-argument instantiation. Each stub still
 			// constructs it, so it stands on its own if the other stub is removed.
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj2 = null;
 			// Inequality is a separate operator method from equality. Keeping op_Equality does not
 			// keep op_Inequality, so it needs its own stub.
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = null;
 			// A Button that has been destroyed converts to false here even though the reference
 			// itself is not null.
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
 			// Comparing a destroyed Button with null gives true through this overload.
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
 			// Kept apart from the equality stub, as for every type above.
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -616,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -626,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			var r0 = (bool)obj;
+			_ = (bool)obj;
 			var d0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			d0.Invoke(null, obj);
 			d0.Invoke(null);
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r1 = obj == obj2;
+			_ = obj == obj2;
 			var d1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d1.Invoke(null, obj, obj2);
 			d1.Invoke(null);
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj2 = null;
-			var r2 = obj != obj2;
+			_ = obj != obj2;
 			var d2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			d2.Invoke(null, obj, obj2);
 			d2.Invoke(null);
